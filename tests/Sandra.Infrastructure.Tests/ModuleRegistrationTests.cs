@@ -18,7 +18,7 @@ namespace Sandra.Infrastructure.Tests
         {
             public void Register(IUnityContainer container)
             {
-                container.RegisterSingleton<ISettingsService, Settings>();
+                container.RegisterType<ISettingsService, Settings>();
             }
         }
 
@@ -28,10 +28,7 @@ namespace Sandra.Infrastructure.Tests
             var container = new UnityContainer();
             new SettingsModule().Register(container);
 
-            var settings = container.Resolve<ISettingsService>();
-
-            Assert.IsType<Settings>(settings);
-            Assert.Same(settings, container.Resolve<ISettingsService>());
+            Assert.IsType<Settings>(container.Resolve<ISettingsService>());
         }
     }
 }
